@@ -67,21 +67,7 @@ namespace PDFlibAX
         public int SaveToFile(string fileName)
         {
             Document document = Selected;
-            if (document == null)
-                return 0;
-            try
-            {
-                File.WriteAllBytes(FilePath(fileName), Bytes(document));
-                return 1;
-            }
-            catch (IOException)
-            {
-                return 0;
-            }
-            catch (UnauthorizedAccessException)
-            {
-                return 0;
-            }
+            return document == null ? 0 : WriteFile(fileName, Bytes(document));
         }
 
         static readonly Dictionary<string, double[]> PageSizes = new Dictionary<string, double[]>(StringComparer.OrdinalIgnoreCase)
@@ -124,15 +110,44 @@ namespace PDFlibAX
             return path.Replace('\\', '/');
         }
 
+        /// <summary>The file's bytes; null when there is no such file.</summary>
+        static byte[] ReadFile(string fileName)
+        {
+            return File.Exists(FilePath(fileName)) ? File.ReadAllBytes(FilePath(fileName)) : null;
+        }
+
+        /// <summary>Writes the file; 1 or 0.</summary>
+        static int WriteFile(string fileName, byte[] bytes)
+        {
+            try
+            {
+                File.WriteAllBytes(FilePath(fileName), bytes);
+                return 1;
+            }
+            catch (IOException)
+            {
+                return 0;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return 0;
+            }
+        }
+
+        static byte[] Bytes(PdfDocument pdf)
+        {
+            MemoryStream written = new MemoryStream();
+            pdf.Save(written, false);
+            return written.ToArray();
+        }
+
         /// <summary>
         /// The document as a PDF file. PDFsharp can write a document only once, so the document
         /// is read back from what was written and stays open for more changes.
         /// </summary>
         static byte[] Bytes(Document document)
         {
-            MemoryStream written = new MemoryStream();
-            document.Pdf.Save(written, false);
-            byte[] bytes = written.ToArray();
+            byte[] bytes = Bytes(document.Pdf);
             document.Pdf = PdfReader.Open(new MemoryStream(bytes), PdfDocumentOpenMode.Modify);
             document.Fonts.Clear();
             return bytes;
@@ -173,9 +188,7 @@ namespace PDFlibAX
         {
             if (index < 1 || index > page.Contents.Elements.Count)
                 return null;
-            PdfItem item = page.Contents.Elements[index - 1];
-            PdfReference reference = item as PdfReference;
-            return (reference != null ? reference.Value : item) as PdfDictionary;
+            return Resolve(page.Contents.Elements[index - 1]);
         }
 
         static void SetContent(PdfDictionary stream, byte[] content)

@@ -33,6 +33,32 @@ namespace PDFlibAX
         int font = 4;
         double textSize = 12;
 
+        public int DrawText(double left, double top, string text)
+        {
+            Document document = Selected;
+            if (document == null)
+                return 0;
+            Draw(document, TextOperators(font, left, Y(top), text, document));
+            return 1;
+        }
+
+        /// <summary>The markup wrapped inside width, its first line's top at top.</summary>
+        public int DrawHTMLText(double left, double top, double width, string htmlText)
+        {
+            Document document = Selected;
+            if (document == null)
+                return 0;
+            StringBuilder operators = new StringBuilder();
+            double baseline = Y(top) - textSize;
+            foreach (Line line in Layout(htmlText, width))
+            {
+                operators.Append(LineOperators(document, line, left, baseline));
+                baseline -= LineHeight;
+            }
+            Draw(document, operators.ToString());
+            return 1;
+        }
+
         /// <summary>The standard font of the selected font's family in the given bold and italic style.</summary>
         int Styled(int style)
         {
@@ -191,13 +217,13 @@ namespace PDFlibAX
                     next = markup.Length;
                 string text = markup.Substring(i, next - i);
                 i = next;
-                foreach (string word in text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.None))
+                string[] words = text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.None);
+                for (int w = 0; w < words.Length; w++)
                 {
+                    string word = words[w];
+                    space |= w > 0;
                     if (word.Length == 0)
-                    {
-                        space = true;
                         continue;
-                    }
                     int standardFont = Styled(style);
                     double wordWidth = TextWidth(word, standardFont);
                     double gap = space && line.Pieces.Count > 0 ? TextWidth(" ", standardFont) : 0;
@@ -210,7 +236,6 @@ namespace PDFlibAX
                     line.Width += gap + wordWidth;
                     space = false;
                 }
-                space = text.Length > 0 && char.IsWhiteSpace(text[text.Length - 1]);
             }
             return lines;
         }

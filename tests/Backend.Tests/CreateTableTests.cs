@@ -37,7 +37,7 @@ namespace Backend.Tests
                 Assert.Equal("Helvetica-Bold", words["worm"].Letters[0].FontName);
                 Assert.InRange(words["oat"].BoundingBox.Left, 380, 390);
 
-                var paths = page.ExperimentalAccess.Paths;
+                var paths = page.Paths;
                 Assert.Equal(4, paths.Count(p => p.IsFilled && p.FillColor.ToRGBValues() == (1, 0, 0)));
                 var borders = paths.Where(p => p.IsStroked).ToList();
                 Assert.Equal(8, borders.Count);
