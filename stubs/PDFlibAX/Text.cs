@@ -33,6 +33,34 @@ namespace PDFlibAX
         int font = 4;
         double textSize = 12;
 
+        /// <summary>
+        /// Adds one of the standard fonts by its number (see StandardFonts). 002 selects a
+        /// standard font by that number, so the number is the font's ID for SelectFont.
+        /// </summary>
+        public int AddStandardFont(int standardFontID)
+        {
+            return standardFontID >= 0 && standardFontID < StandardFonts.Length ? standardFontID : 0;
+        }
+
+        public int SelectFont(int fontID)
+        {
+            if (fontID < 0 || fontID >= StandardFonts.Length)
+                return 0;
+            font = fontID;
+            return 1;
+        }
+
+        public string FontName()
+        {
+            return StandardFonts[font];
+        }
+
+        public int SetTextSize(double newTextSize)
+        {
+            textSize = newTextSize;
+            return 1;
+        }
+
         public int DrawText(double left, double top, string text)
         {
             Document document = Selected;
