@@ -3,6 +3,7 @@
  * makes, on the dynamic loader of this system. Built with gcc into kernel32.dll.so.
  */
 #include <dlfcn.h>
+#include <limits.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -12,19 +13,23 @@ static int Missing(void)
     return 0;
 }
 
-/* Windows paths use backslashes; a bare name that the loader cannot find is tried in the working folder. */
+/*
+ * Windows paths use backslashes. A bare name is looked for by the loader, then in the working
+ * folder; a path is made absolute first, since the loader takes a relative path that it loaded
+ * before for the same library, whatever the working folder is now.
+ */
 void *LoadLibrary(const char *dllName)
 {
-    char *path = malloc(strlen(dllName) + 3);
-    strcpy(path, "./");
-    strcat(path, dllName);
-    for (char *c = path; *c; c++)
+    char *name = strdup(dllName), path[PATH_MAX];
+    for (char *c = name; *c; c++)
         if (*c == '\\')
             *c = '/';
-    void *module = dlopen(path + 2, RTLD_NOW);
-    if (module == NULL && strchr(path + 2, '/') == NULL)
+    void *module = NULL;
+    if (strchr(name, '/') == NULL)
+        module = dlopen(name, RTLD_NOW);
+    if (module == NULL && realpath(name, path) != NULL)
         module = dlopen(path, RTLD_NOW);
-    free(path);
+    free(name);
     return module;
 }
 

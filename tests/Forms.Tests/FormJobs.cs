@@ -209,4 +209,46 @@ namespace Forms.Tests
         protected override string ExtractedFile { get { return "Sample1_extracted.pdf"; } }
         protected override string RenderHandler { get { return "btnDARenderPageToVariant_Click"; } }
     }
+
+    public class DllFormTests : FormJobs
+    {
+        public DllFormTests() : base("005_csharpdllsample", true, () => new csharp_dll_sample.Form1())
+        {
+        }
+
+        protected override string DrawTextLine { get { return "Hello world from C# and losLab PDF Library"; } }
+        protected override double DrawTextLeft { get { return 80; } }
+        protected override string ExtractedFile { get { return "Sample1Extracted.pdf"; } }
+        protected override string RenderHandler { get { return "btnDARenderPageToString_Click"; } }
+
+        [Fact]
+        public void TheFormOpensWithoutAMessageWhenTheLibraryIsFound()
+        {
+            Assert.Empty(Clicks.Messages(() => new csharp_dll_sample.Form1().Dispose()));
+            Assert.Equal("losLab PDF Library", Form.Text);
+        }
+    }
+
+    public class MissingLibraryTests : IDisposable
+    {
+        readonly string previousFolder = Directory.GetCurrentDirectory();
+
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(previousFolder);
+        }
+
+        [Fact]
+        public void WithoutTheLibraryTheFormSaysSoAndStillOpens()
+        {
+            Clicks.EnterWorkingFolder("005_csharpdllsample", false);
+            Form form = null;
+            Assert.Equal(new[] { "Could not locate the PDF Library DLL!" }, Clicks.Messages(() => form = new csharp_dll_sample.Form1()));
+            using (form)
+            {
+                form.Show();
+                Assert.True(form.Visible);
+            }
+        }
+    }
 }
