@@ -35,9 +35,15 @@ namespace Forms.Tests
             foreach (string sample in Directory.GetFiles(Path.Combine(Repository, sampleFolder), "*.pdf"))
                 File.Copy(sample, Path.Combine(root, "part", Path.GetFileName(sample)));
             if (withLibrary)
-                Process.Start("ln", "-s \"" + Path.Combine(Repository, "DLL") + "\" \"" + Path.Combine(root, "DLL") + "\"").WaitForExit();
+                Link(Path.Combine(Repository, "DLL"), root);
             Directory.SetCurrentDirectory(folder);
             return folder;
+        }
+
+        /// <summary>Makes a link in the folder to the target, under the target's name.</summary>
+        public static void Link(string target, string folder)
+        {
+            Process.Start("ln", "-s \"" + target + "\" \"" + folder + "\"").WaitForExit();
         }
 
         /// <summary>

@@ -229,7 +229,7 @@ namespace Forms.Tests
         }
     }
 
-    public class MissingLibraryTests : IDisposable
+    public class LibraryLookupTests : IDisposable
     {
         readonly string previousFolder = Directory.GetCurrentDirectory();
 
@@ -249,6 +249,17 @@ namespace Forms.Tests
                 form.Show();
                 Assert.True(form.Visible);
             }
+        }
+
+        [Fact]
+        public void ALibraryInTheWorkingFolderIsFoundThere()
+        {
+            string folder = Clicks.EnterWorkingFolder("005_csharpdllsample", false);
+            Clicks.Link(Path.Combine(Clicks.Repository, "DLL", IntPtr.Size == 4 ? "PDFlibDLL32.dll" : "PDFlibDLL64.dll"), folder);
+            Form form = null;
+            Assert.Empty(Clicks.Messages(() => form = new csharp_dll_sample.Form1()));
+            using (form)
+                Assert.Equal(new[] { "Stand-in Printer" }, Clicks.Click(form, "btnGetPrinterNames_Click"));
         }
     }
 }
