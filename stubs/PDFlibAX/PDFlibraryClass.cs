@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Text;
 
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
