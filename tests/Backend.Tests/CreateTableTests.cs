@@ -30,6 +30,8 @@ namespace Backend.Tests
                     Assert.InRange(header.BoundingBox.Bottom, 670, 700);
                     Assert.Equal("Helvetica-Bold", header.Letters[0].FontName);
                 }
+                // Alignment 4 centres the text vertically: "Cat" has no descender, so its box centre is the cell's.
+                Assert.InRange(words["Cat"].BoundingBox.Centroid.Y, 683, 687);
                 Assert.InRange(words["bone"].BoundingBox.Bottom, words["meat"].BoundingBox.Top, 670);
                 Assert.InRange(words["meat"].BoundingBox.Bottom, 640, 655);
                 Assert.Equal("Helvetica-Bold", words["fish"].Letters[0].FontName);
