@@ -48,6 +48,9 @@ namespace Generate_PDF_report_from_Microsoft_Access
                     // Read all the records from Db     
                     while (DbRecords.Read())
                     {
+                        // Every record after the first starts on a new page
+                        if (YPos != 0)
+                            PDF.NewPage();
 
                         // Set the new YPos to be at the top of the page 
                         YPos = 750;
@@ -58,10 +61,6 @@ namespace Generate_PDF_report_from_Microsoft_Access
                                             Convert.ToString(DbRecords["Publisher"]),
                                             Convert.ToDouble(DbRecords["Price"]),
                                                   Convert.ToString(DbRecords["ISBN"]));
-
-
-                        // Finished with the page, so open a new page    
-                        PDF.NewPage();
 
                     }
 

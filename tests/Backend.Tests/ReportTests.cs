@@ -45,9 +45,9 @@ namespace Backend.Tests
 
             using (PdfDocument pdf = PdfDocument.Open(Path.Combine(folder, "Books.pdf")))
             {
-                // Three books, then the empty page that the loop's last NewPage adds.
-                Assert.Equal(4, pdf.NumberOfPages);
-                Assert.Empty(pdf.GetPage(4).Letters);
+                // Three books, and no empty page after the last one.
+                Assert.Equal(3, pdf.NumberOfPages);
+                Assert.StartsWith("Book Title:  Reports from Databases", pdf.GetPage(3).Text);
                 Page page = pdf.GetPage(2);
                 Assert.StartsWith("Book Title:  Tables and Layout in Print", page.Text);
                 var expected = new[]
