@@ -59,11 +59,12 @@ namespace csharp_activex_sample
             PDFlibrary pdfLib = new PDFlibraryClass();
             String inputFile = @"..\..\..\Sample1.pdf";
             Int32 docID = pdfLib.NewDocument();
-            pdfLib.LoadFromFile(inputFile, "");
+            Int32 loadedID = pdfLib.LoadFromFile(inputFile, "");
             pdfLib.SelectPage(1);
             // SelectPage runs before GetPageText so the read works on the first page of the loaded
             // sample.
             MessageBox.Show(pdfLib.GetPageText(1));
+            pdfLib.RemoveDocument(loadedID);
             pdfLib.RemoveDocument(docID);
         }
         private void btnExtractPages_Click(object sender, EventArgs e)
@@ -138,7 +139,9 @@ namespace csharp_activex_sample
             // Render page to byte array and display it in PictureBox
             MemoryStream ms = new MemoryStream((byte[])pdfLib.DARenderPageToVariant(fileHandle,
                 pageHandle, 0, DPI));
+            Image previousImage = pictureBox1.Image;
             pictureBox1.Image = Image.FromStream(ms);
+            if (previousImage != null) previousImage.Dispose();
 
             // Close file
             pdfLib.DACloseFile(fileHandle);
@@ -173,8 +176,9 @@ namespace csharp_activex_sample
             //  create another ocg
             int OcgId2 = pdfLib.NewOptionalContentGroup("OCG 2");
 
-            //  select content stream we created earlier
-            pdfLib.SelectContentStream(streamId);
+            //  create a second content stream and select it
+            int streamId2 = pdfLib.NewContentStream();
+            pdfLib.SelectContentStream(streamId2);
 
             // add some instructions
             pdfLib.DrawText(100, 730, "This text belongs to OCG 2.");

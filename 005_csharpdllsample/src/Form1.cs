@@ -80,11 +80,12 @@ namespace csharp_dll_sample
             string inpath = @"..\..\..\Sample1.pdf";
 
             int index = PDF.NewDocument();          //  a new 'blank' document
-            PDF.LoadFromFile(inpath, "");            //  load the pdf
+            int loaded = PDF.LoadFromFile(inpath, "");  //  load the pdf
             // Page numbers start at 1 here.
             PDF.SelectPage(1);                      //  select the 1st page
             MessageBox.Show(PDF.GetPageText(1));    //  get the 1st page text
 
+            PDF.RemoveDocument(loaded);
             PDF.RemoveDocument(index);
         }
 
@@ -175,7 +176,9 @@ namespace csharp_dll_sample
             // The page comes back as bytes, and the stream is left open because an image built
             // with Image.FromStream needs its stream for as long as the image is used.
             MemoryStream stream = new MemoryStream(PDF.DARenderPageToString(docindex, daindex, 0, rez));
+            System.Drawing.Image previousImage = pictureBox1.Image;
             pictureBox1.Image = System.Drawing.Image.FromStream(stream);
+            if (previousImage != null) previousImage.Dispose();
 
             // The picture box keeps the decoded image, so the source file can be closed once
             // rendering is done.
@@ -199,8 +202,9 @@ namespace csharp_dll_sample
             PDF.SetOptionalContentGroupVisible(ocgindex1, 1);
 
             int ocgindex2 = PDF.NewOptionalContentGroup("OCG 2");
-            // The same stream is selected and drawn into again, then tied to the second group.
-            PDF.SelectContentStream(isindex);
+            // A second stream is made and drawn into, then tied to the second group.
+            int isindex2 = PDF.NewContentStream();
+            PDF.SelectContentStream(isindex2);
             PDF.DrawText(100, 730, "This text belongs to OCG 2.");
             PDF.SetContentStreamOptional(ocgindex2);
             PDF.SetOptionalContentGroupVisible(ocgindex2, 1);
@@ -319,6 +323,7 @@ namespace csharp_dll_sample
             {
                 MessageBox.Show(s);
             }
+            PDF.RemoveDocument(index);
         }
 
         private void btnFindImages_Click(object sender, EventArgs e)

@@ -132,7 +132,13 @@ namespace Forms.Tests
             Assert.Contains("/Name(OCG 2)", file);
             Assert.Matches(@"/ON\[\d+ 0 R \d+ 0 R\]", file);
             using (PdfDocument pdf = PdfDocument.Open(bytes))
-                Assert.StartsWith("This text belongs to OCG 1", pdf.GetPage(1).Text);
+            {
+                // Each group marks its own content, which holds that group's line alone.
+                var layers = pdf.GetPage(1).GetMarkedContents();
+                Assert.Equal(new[] { "(OCG 1)", "(OCG 2)" }, layers.Select(l => l.Properties.Data["Name"].ToString()));
+                Assert.Equal(new[] { "This text belongs to OCG 1", "This text belongs to OCG 2" },
+                    layers.Select(l => string.Concat(l.Letters.Select(x => x.Value)).TrimEnd('.')));
+            }
         }
 
         [Fact]
