@@ -16,14 +16,14 @@ namespace Generate_PDF_report_from_Microsoft_Access
         {
             // Create PDF Library API object 
             PDFlibrary PDF = new PDFlibrary(@"..\..\..\..\DLL\PDFlibDLL32.dll");
-            OleDbConnection OldeDbcon;
+            OleDbConnection OleDbcon;
             int YPos;
             public DBHandling(string FilePath)
             {
 
-                string ConectionString =
+                string ConnectionString =
                     @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=""" + FilePath + @""";Persist Security Info=True";
-                OldeDbcon = new OleDbConnection(ConectionString);
+                OleDbcon = new OleDbConnection(ConnectionString);
 
             }
             public void WriteBooksRecordsToPDF(string PdfFileName)
@@ -33,12 +33,12 @@ namespace Generate_PDF_report_from_Microsoft_Access
                 PDF.NewDocument();
 
                 // Query statment   
-                OleDbCommand MyCommand = new OleDbCommand("SELECT * FROM Books", OldeDbcon);
+                OleDbCommand MyCommand = new OleDbCommand("SELECT * FROM Books", OleDbcon);
 
                 //Open DbConnection
-                if (OldeDbcon.State != System.Data.ConnectionState.Open)
+                if (OleDbcon.State != System.Data.ConnectionState.Open)
                 {
-                    OldeDbcon.Open();
+                    OleDbcon.Open();
                 }
 
                 try
@@ -73,7 +73,7 @@ namespace Generate_PDF_report_from_Microsoft_Access
                     Console.ReadLine();
                 }
 
-                OldeDbcon.Close();
+                OleDbcon.Close();
 
             }
 
