@@ -100,11 +100,11 @@ namespace csharp_activex_sample
             // Using PageCount as the end page prints the whole document, for example pages 1 to 3
             // of a three-page file.
             Int32 endPage = pdfLib.PageCount();
-            Int32 mode = 0;
-            Int32 colors = 0;
+            Int32 pageScaling = 0;
+            Int32 autoRotateCenter = 0;
             // The value PrintOptions returns is passed straight to PrintDocument as its last
             // argument.
-            Int32 printOptions = pdfLib.PrintOptions(mode, colors, inputFile);
+            Int32 printOptions = pdfLib.PrintOptions(pageScaling, autoRotateCenter, inputFile);
             pdfLib.PrintDocument(printName, startPage, endPage, printOptions);
             pdfLib.RemoveDocument(docId);
         }

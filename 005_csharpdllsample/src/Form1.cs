@@ -128,11 +128,10 @@ namespace csharp_dll_sample
             // Printing runs from page 1 through PageCount, so the whole document is sent.
             endpage = PDF.PageCount();                              //  last page of pdf
 
-            int passwdtype = 0;
-            int voidparam = 0;
-            string stringparam = inpath;
+            int pagescaling = 0;
+            int autorotatecenter = 0;
             // The value returned here is passed straight to PrintDocument as its options argument.
-            int printoptions = PDF.PrintOptions(passwdtype, voidparam, stringparam);
+            int printoptions = PDF.PrintOptions(pagescaling, autorotatecenter, inpath);
 
             PDF.PrintDocument(printername, startpage, endpage, printoptions);
 
