@@ -130,10 +130,9 @@ namespace csharp_activex_sample
             double pageWidth = pdfLib.DAGetPageWidth(fileHandle, pageHandle);
 
             // Calculate DPI to fit content on PictureBox
-            int DPIWidth = Convert.ToInt32((pictureBox1.Width / ((double)pageWidth)) * 72);
-            int DPIHeight = Convert.ToInt32((pictureBox1.Height / ((double)pageHeight)) * 72);
-            // The smaller DPI is chosen so the tighter axis sets the scale; 60 in the example
-            // above.
+            int DPIWidth = Convert.ToInt32((pictureBox1.Width / pageWidth) * 72);
+            int DPIHeight = Convert.ToInt32((pictureBox1.Height / pageHeight) * 72);
+            // The smaller DPI is chosen so the tighter axis sets the scale.
             int DPI = (DPIWidth < DPIHeight) ? DPIWidth : DPIHeight;
 
             // Render page to byte array and display it in PictureBox
