@@ -166,11 +166,11 @@ namespace csharp_dll_sample
             // The box is 507 by 584 pixels and page sizes are in points, 72 to the inch, so each
             // ratio times 72 is a resolution in dots per inch; for a 612 by 792 point page,
             // 507/612*72 rounds to 60 and 584/792*72 rounds to 53.
-            daheight = Convert.ToInt32(pictureBox1.Width / width * 72);
-            dawidth = Convert.ToInt32(pictureBox1.Height / height * 72);
+            dawidth = Convert.ToInt32(pictureBox1.Width / width * 72);
+            daheight = Convert.ToInt32(pictureBox1.Height / height * 72);
             // Taking the smaller value, 53 in that example, keeps the rendered page inside the box
             // in both directions: 612/72*53 is about 450 and 792/72*53 is about 583.
-            if (daheight < dawidth) rez = daheight; else rez = dawidth;
+            if (dawidth < daheight) rez = dawidth; else rez = daheight;
 
             // The page comes back as bytes, and the stream is left open because an image built
             // with Image.FromStream needs its stream for as long as the image is used.
